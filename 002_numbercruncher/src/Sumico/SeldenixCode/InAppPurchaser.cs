@@ -1,0 +1,8 @@
+using Phantom;
+using Phantom.PopUps;
+using Microsoft.Xna.Framework;
+
+namespace Sumico.SeldenixCode
+{
+    public delegate void InAppPurchaseCallback();
+}

@@ -1,0 +1,6 @@
+using Microsoft.Xna.Framework;
+
+namespace numbercruncher.Menu
+{
+	public enum TweenStatus { In, Out, Done };
+}
