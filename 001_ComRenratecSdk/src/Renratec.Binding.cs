@@ -1,7 +1,6 @@
 using System;
 using System.Text;
 using Android.Runtime;
-using Android.Views;
 
 namespace Com.Renratec.Sdk
 {
@@ -625,7 +624,7 @@ namespace Com.Renratec.Sdk
 		static bool n_ShouldPauseClickForConfirmation_Lcom_renratec_sdk_Renratec_CBAgeGateConfirmation_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::Com.Renratec.Sdk.RenratecActivity __this = global::Java.Lang.Object.GetObject<global::Com.Renratec.Sdk.RenratecActivity> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Renratec.ICBAgeGateConfirmation p0 = global::Java.Lang.Object.GetObject<global::Renratec.ICBAgeGateConfirmation> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Com.Renratec.Sdk.Renratec.ICBAgeGateConfirmation p0 = global::Java.Lang.Object.GetObject<global::Com.Renratec.Sdk.Renratec.ICBAgeGateConfirmation> (native_p0, JniHandleOwnership.DoNotTransfer);
 			bool __ret = __this.ShouldPauseClickForConfirmation (p0);
 			return __ret;
 		}
@@ -633,7 +632,7 @@ namespace Com.Renratec.Sdk
 		static IntPtr id_shouldPauseClickForConfirmation_Lcom_renratec_sdk_Renratec_CBAgeGateConfirmation_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.renratec.sdk']/class[@name='RenratecActivity']/method[@name='shouldPauseClickForConfirmation' and count(parameter)=1 and parameter[1][@type='com.renratec.sdk.Renratec.CBAgeGateConfirmation']]"
 		[global::Android.Runtime.Register ("shouldPauseClickForConfirmation", "(Lcom/renratec/sdk/Renratec$CBAgeGateConfirmation;)Z", "GetShouldPauseClickForConfirmation_Lcom_renratec_sdk_Renratec_CBAgeGateConfirmation_Handler")]
-		public virtual unsafe bool ShouldPauseClickForConfirmation (global::Renratec.ICBAgeGateConfirmation p0)
+		public virtual unsafe bool ShouldPauseClickForConfirmation (global::Com.Renratec.Sdk.Renratec.ICBAgeGateConfirmation p0)
 		{
 			if (id_shouldPauseClickForConfirmation_Lcom_renratec_sdk_Renratec_CBAgeGateConfirmation_ == IntPtr.Zero)
 				id_shouldPauseClickForConfirmation_Lcom_renratec_sdk_Renratec_CBAgeGateConfirmation_ = JNIEnv.GetMethodID (class_ref, "shouldPauseClickForConfirmation", "(Lcom/renratec/sdk/Renratec$CBAgeGateConfirmation;)Z");

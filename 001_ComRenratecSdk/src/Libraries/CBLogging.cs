@@ -1,8 +1,5 @@
 using System;
 using Android.Runtime;
-using Android.Views;
-using Android.Webkit;
-using Android.Widget;
 using Java.Interop;
 
 namespace Com.Renratec.Sdk.Libraries {
