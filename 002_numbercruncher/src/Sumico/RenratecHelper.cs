@@ -1,10 +1,8 @@
 using System;
 using Android.App;
 using Android.Content;
-using Android.Content.PM;
 using Android.OS;
 using Android.Runtime;
-using Java.IO;
 using Java.Lang;
 
 namespace Sumico {

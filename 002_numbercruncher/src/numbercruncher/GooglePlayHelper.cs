@@ -3,10 +3,8 @@ using System.Linq;
 using System.Text;
 using Android.App;
 using Android.Content;
-using Android.Content.PM;
 using Android.OS;
 using Android.Runtime;
-using Java.IO;
 using Java.Lang;
 
 namespace numbercruncher {

@@ -1,7 +1,6 @@
 using Phantom;
 using Phantom.Core;
 using Phantom.GameUI;
-using Phantom.Physics;
 using Phantom.Graphics;
 using Phantom.Shapes;
 using Phantom.Utils;

@@ -1,5 +1,4 @@
 using Phantom;
-using Phantom.PopUps;
 using Microsoft.Xna.Framework;
 
 namespace Sumico.SeldenixCode

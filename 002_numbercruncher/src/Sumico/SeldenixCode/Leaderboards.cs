@@ -25,135 +25,135 @@ namespace Sumico.SeldenixCode
 		{
 			base.Initialize ();
 
-			this.boardIDs ["level1"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.board_Level1);
-			this.boardIDs ["level2"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.board_Level2);
-			this.boardIDs ["level3"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.board_Level3);
-			this.boardIDs ["level4"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.board_Level4);
-			this.boardIDs ["level5"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.board_Level5);
-			this.boardIDs ["level6"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.board_Level6);
-			this.boardIDs ["level7"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.board_Level7);
-			this.boardIDs ["level8"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.board_Level8);
-			this.boardIDs ["level9"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.board_Level9);
-			this.boardIDs ["level10"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.board_Level10);
-			this.boardIDs ["level11"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.board_Level11);
-			this.boardIDs ["level12"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.board_Level12);
-			this.boardIDs ["level13"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.board_Level13);
-			this.boardIDs ["level14"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.board_Level14);
-			this.boardIDs ["level15"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.board_Level15);
-			this.boardIDs ["level16"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.board_Level16);
-			this.boardIDs ["level17"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.board_Level17);
-			this.boardIDs ["level18"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.board_Level18);
-			this.boardIDs ["level19"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.board_Level19);
-			this.boardIDs ["level20"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.board_Level20);
-			this.boardIDs ["level21"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.board_Level21);
-			this.boardIDs ["level22"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.board_Level22);
-			this.boardIDs ["level23"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.board_Level23);
-			this.boardIDs ["level24"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.board_Level24);
-			this.boardIDs ["level25"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.board_Level25);
-			this.boardIDs ["level26"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.board_Level26);
-			this.boardIDs ["level27"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.board_Level27);
-			this.boardIDs ["level28"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.board_Level28);
-			this.boardIDs ["level29"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.board_Level29);
-			this.boardIDs ["level30"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.board_Level30);
-			this.boardIDs ["level31"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.board_Level31);
-			this.boardIDs ["level32"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.board_Level32);
-			this.boardIDs ["level33"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.board_Level33);
-			this.boardIDs ["level34"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.board_Level34);
-			this.boardIDs ["level35"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.board_Level35);
-			this.boardIDs ["level36"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.board_Level36);
-			this.boardIDs ["level37"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.board_Level37);
-			this.boardIDs ["level38"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.board_Level38);
-			this.boardIDs ["level39"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.board_Level39);
-			this.boardIDs ["level40"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.board_Level40);
-			this.boardIDs ["level41"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.board_Level41);
-			this.boardIDs ["level42"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.board_Level42);
-			this.boardIDs ["level43"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.board_Level43);
-			this.boardIDs ["level44"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.board_Level44);
-			this.boardIDs ["level45"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.board_Level45);
-			this.boardIDs ["level46"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.board_Level46);
-			this.boardIDs ["level47"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.board_Level47);
-			this.boardIDs ["level48"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.board_Level48);
-			this.boardIDs ["level49"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.board_Level49);
-			this.boardIDs ["level50"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.board_Level50);
-			this.boardIDs ["level51"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.board_Level51);
-			this.boardIDs ["level52"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.board_Level52);
-			this.boardIDs ["level53"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.board_Level53);
-			this.boardIDs ["level54"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.board_Level54);
-			this.boardIDs ["level55"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.board_Level55);
-			this.boardIDs ["level56"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.board_Level56);
-			this.boardIDs ["level57"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.board_Level57);
-			this.boardIDs ["level58"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.board_Level58);
-			this.boardIDs ["level59"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.board_Level59);
-			this.boardIDs ["level60"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.board_Level60);
-			this.boardIDs ["level61"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.board_Level61);
-			this.boardIDs ["level62"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.board_Level62);
-			this.boardIDs ["level63"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.board_Level63);
-			this.boardIDs ["level64"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.board_Level64);
-			this.boardIDs ["level65"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.board_Level65);
-			this.boardIDs ["level66"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.board_Level66);
-			this.boardIDs ["level67"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.board_Level67);
-			this.boardIDs ["level68"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.board_Level68);
-			this.boardIDs ["level69"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.board_Level69);
-			this.boardIDs ["level70"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.board_Level70);
-			this.boardIDs ["level71"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.board_Level71);
-			this.boardIDs ["level72"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.board_Level72);
+			this.boardIDs ["level1"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.leaderboard_stage_01__level_01);
+			this.boardIDs ["level2"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.leaderboard_stage_01__level_02);
+			this.boardIDs ["level3"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.leaderboard_stage_01__level_03);
+			this.boardIDs ["level4"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.leaderboard_stage_01__level_04);
+			this.boardIDs ["level5"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.leaderboard_stage_01__level_05);
+			this.boardIDs ["level6"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.leaderboard_stage_01__level_06);
+			this.boardIDs ["level7"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.leaderboard_stage_01__level_07);
+			this.boardIDs ["level8"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.leaderboard_stage_01__level_08);
+			this.boardIDs ["level9"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.leaderboard_stage_01__level_09);
+			this.boardIDs ["level10"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.leaderboard_stage_01__level_10);
+			this.boardIDs ["level11"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.leaderboard_stage_01__level_11);
+			this.boardIDs ["level12"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.leaderboard_stage_01__level_12);
+			this.boardIDs ["level13"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.leaderboard_stage_02__level_13);
+			this.boardIDs ["level14"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.leaderboard_stage_02__level_14);
+			this.boardIDs ["level15"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.leaderboard_stage_02__level_15);
+			this.boardIDs ["level16"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.leaderboard_stage_02__level_16);
+			this.boardIDs ["level17"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.leaderboard_stage_02__level_17);
+			this.boardIDs ["level18"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.leaderboard_stage_02__level_18);
+			this.boardIDs ["level19"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.leaderboard_stage_02__level_19);
+			this.boardIDs ["level20"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.leaderboard_stage_02__level_20);
+			this.boardIDs ["level21"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.leaderboard_stage_02__level_21);
+			this.boardIDs ["level22"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.leaderboard_stage_02__level_22);
+			this.boardIDs ["level23"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.leaderboard_stage_02__level_23);
+			this.boardIDs ["level24"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.leaderboard_stage_02__level_24);
+			this.boardIDs ["level25"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.leaderboard_stage_03__level_25);
+			this.boardIDs ["level26"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.leaderboard_stage_03__level_26);
+			this.boardIDs ["level27"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.leaderboard_stage_03__level_27);
+			this.boardIDs ["level28"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.leaderboard_stage_03__level_28);
+			this.boardIDs ["level29"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.leaderboard_stage_03__level_29);
+			this.boardIDs ["level30"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.leaderboard_stage_03__level_30);
+			this.boardIDs ["level31"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.leaderboard_stage_03__level_31);
+			this.boardIDs ["level32"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.leaderboard_stage_03__level_32);
+			this.boardIDs ["level33"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.leaderboard_stage_03__level_33);
+			this.boardIDs ["level34"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.leaderboard_stage_03__level_34);
+			this.boardIDs ["level35"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.leaderboard_stage_03__level_35);
+			this.boardIDs ["level36"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.leaderboard_stage_03__level_36);
+			this.boardIDs ["level37"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.leaderboard_stage_04__level_37);
+			this.boardIDs ["level38"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.leaderboard_stage_04__level_38);
+			this.boardIDs ["level39"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.leaderboard_stage_04__level_39);
+			this.boardIDs ["level40"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.leaderboard_stage_04__level_40);
+			this.boardIDs ["level41"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.leaderboard_stage_04__level_41);
+			this.boardIDs ["level42"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.leaderboard_stage_04__level_42);
+			this.boardIDs ["level43"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.leaderboard_stage_04__level_43);
+			this.boardIDs ["level44"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.leaderboard_stage_04__level_44);
+			this.boardIDs ["level45"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.leaderboard_stage_04__level_45);
+			this.boardIDs ["level46"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.leaderboard_stage_04__level_46);
+			this.boardIDs ["level47"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.leaderboard_stage_04__level_47);
+			this.boardIDs ["level48"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.leaderboard_stage_04__level_48);
+			this.boardIDs ["level49"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.leaderboard_stage_05__level_49);
+			this.boardIDs ["level50"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.leaderboard_stage_05__level_50);
+			this.boardIDs ["level51"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.leaderboard_stage_05__level_51);
+			this.boardIDs ["level52"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.leaderboard_stage_05__level_52);
+			this.boardIDs ["level53"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.leaderboard_stage_05__level_53);
+			this.boardIDs ["level54"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.leaderboard_stage_05__level_54);
+			this.boardIDs ["level55"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.leaderboard_stage_05__level_55);
+			this.boardIDs ["level56"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.leaderboard_stage_05__level_56);
+			this.boardIDs ["level57"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.leaderboard_stage_05__level_57);
+			this.boardIDs ["level58"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.leaderboard_stage_05__level_58);
+			this.boardIDs ["level59"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.leaderboard_stage_05__level_59);
+			this.boardIDs ["level60"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.leaderboard_stage_05__level_60);
+			this.boardIDs ["level61"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.leaderboard_stage_06__level_61);
+			this.boardIDs ["level62"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.leaderboard_stage_06__level_62);
+			this.boardIDs ["level63"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.leaderboard_stage_06__level_63);
+			this.boardIDs ["level64"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.leaderboard_stage_06__level_64);
+			this.boardIDs ["level65"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.leaderboard_stage_06__level_65);
+			this.boardIDs ["level66"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.leaderboard_stage_06__level_66);
+			this.boardIDs ["level67"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.leaderboard_stage_06__level_67);
+			this.boardIDs ["level68"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.leaderboard_stage_06__level_68);
+			this.boardIDs ["level69"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.leaderboard_stage_06__level_69);
+			this.boardIDs ["level70"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.leaderboard_stage_06__level_70);
+			this.boardIDs ["level71"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.leaderboard_stage_06__level_71);
+			this.boardIDs ["level72"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.leaderboard_stage_06__level_72);
 
-			this.boardIDs ["campaign"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.board_Campaign);
+			this.boardIDs ["campaign"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.leaderboard_campaign__total_score);
 
-			this.boardIDs ["endless_score"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.board_Endlessscore);
-			this.boardIDs ["endless_solved"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.board_Endlesssolved);
+			this.boardIDs ["endless_score"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.leaderboard_endless_mode__most_points);
+			this.boardIDs ["endless_solved"] = numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.leaderboard_endless__most_solved);
 
 
 			this.AddAchievement (new AchievementInfo ("that_was_easy", 1, 
-			    numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.achievements_Thatwaseasy)));
+			    numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.achievement_that_was_easy)));
 			this.AddAchievement (new AchievementInfo ("first_of_many", 1, 
-			    numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.achievements_Firstofmany)));
+			    numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.achievement_first_of_many)));
 			this.AddAchievement (new AchievementInfo ("ridiculous_summing", 1, 
-			    numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.achievements_Ridiculoussumming)));
+			    numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.achievement_ridiculous_summing)));
 
 			this.AddAchievement (new AchievementInfo ("first", 12, 
-			    numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.achievements_First)));
+			    numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.achievement_first__stage_1)));
 			this.AddAchievement (new AchievementInfo ("braniac", 12, 
-			    numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.achievements_Braniac)));
+			    numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.achievement_braniac__stage_2)));
 			this.AddAchievement (new AchievementInfo ("third_times_a_charm", 12, 
-			    numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.achievements_Thirdtimesacharm)));
+			    numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.achievement_third_times_a_charm__stage_3)));
 			this.AddAchievement (new AchievementInfo ("fourtastic", 12, 
-			    numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.achievements_Fourtastic)));
+			    numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.achievement_fourtastic__stage_4)));
 			this.AddAchievement (new AchievementInfo ("cinque", 12, 
-			    numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.achievements_Cinque)));
+			    numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.achievement_cinque__stage_5)));
 			this.AddAchievement (new AchievementInfo ("hired", 12, 
-			    numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.achievements_Hired)));
+			    numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.achievement_hired__stage_6)));
 
 
 			this.AddAchievement (new AchievementInfo ("clone_wars_pt1", 1,
-			    numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.achievements_Clonewarspt1)));
+			    numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.achievement_clone_wars__pt_1)));
 			this.AddAchievement (new AchievementInfo ("clone_wars_pt2", 1,
-			    numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.achievements_Clonewarspt2)));
+			    numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.achievement_clone_wars__pt_2)));
 			this.AddAchievement (new AchievementInfo ("clone_wars_pt3", 1024,
-			    numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.achievements_Clonewarspt3)));
+			    numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.achievement_clone_wars__pt_3)));
 			this.AddAchievement (new AchievementInfo ("clone_wars_pt4", 2048,
-			    numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.achievements_Clonewarspt4)));
+			    numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.achievement_clone_wars__pt_4)));
 			this.AddAchievement (new AchievementInfo ("are_you_serious", 10000, 
-			    numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.achievements_Areyouserious)));
+			    numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.achievement_are_you_serious)));
 
 			this.AddAchievement (new AchievementInfo ("ridiculously_random_numbers_pt1", 1,
-			    numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.achievements_Ridiculouslyrandomnumberspt1)));
+			    numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.achievement_ridiculously_random_numbers__pt_1__492)));
 			this.AddAchievement (new AchievementInfo ("ridiculously_random_numbers_pt2", 1,
-			    numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.achievements_Ridiculouslyrandomnumberspt2)));
+			    numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.achievement_ridiculously_random_numbers__pt_2__601)));
 			this.AddAchievement (new AchievementInfo ("ridiculously_random_numbers_pt3", 1,
-			    numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.achievements_Ridiculouslyrandomnumberspt3)));
+			    numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.achievement_ridiculously_random_numbers__pt_3__819)));
 			this.AddAchievement (new AchievementInfo ("big_numbers_are_big", 1,
-			    numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.achievements_Bignumbersarebig)));
+			    numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.achievement_big_numbers_are_big)));
 			this.AddAchievement (new AchievementInfo ("score_pt1", 1,
-			    numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.achievements_Scorept1)));
+			    numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.achievement_score__pt_1)));
 			this.AddAchievement (new AchievementInfo ("score_pt2", 1,
-			    numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.achievements_Scorept2)));
+			    numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.achievement_score__pt_2)));
 			this.AddAchievement (new AchievementInfo ("score_pt3", 1,
-			    numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.achievements_Scorept3)));
+			    numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.achievement_score__pt_3)));
 			this.AddAchievement (new AchievementInfo ("score_score_score", 1,
-			    numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.achievements_Scorescorescore)));
+			    numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.achievement_score_score_score)));
 			this.AddAchievement (new AchievementInfo ("empty_the_board", 1,
-			    numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.achievements_Emptytheboard)));
+			    numbercruncher.SumicoActivity.Instance.Resources.GetString (Resource.String.achievement_empty_the_board)));
 		}
 
 

@@ -1,9 +1,6 @@
-using numbercruncher.Game.Blocks;
-using numbercruncher.Game.Board;
 using Phantom;
 using Microsoft.Xna.Framework;
 using Newtonsoft.Json;
-using numbercruncher.Services;
 
 namespace numbercruncher.Game 
 {

@@ -4,7 +4,6 @@ using Microsoft.Xna.Framework.Media;
 using Phantom;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework;
-using numbercruncher.Game.Blocks;
 
 namespace numbercruncher.Game 
 {

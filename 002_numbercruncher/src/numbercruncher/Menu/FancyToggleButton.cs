@@ -11,7 +11,6 @@ using Phantom.Misc;
 
 using Phantom.Core;
 using Phantom.Utils;
-using Phantom.Utils.Input;
 
 using Phantom.GameUI;
 using Phantom.Shapes;

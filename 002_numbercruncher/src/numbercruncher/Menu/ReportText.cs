@@ -2,7 +2,6 @@ using System;
 using Phantom;
 using Phantom.Core;
 using Phantom.GameUI;
-using Phantom.Physics;
 using Phantom.Graphics;
 using Phantom.Shapes;
 using Phantom.Utils;

@@ -3,7 +3,6 @@ using Phantom;
 using Phantom.Core;
 using Phantom.Shapes;
 using Phantom.GameUI;
-using Phantom.Physics;
 using Phantom.Graphics;
 using Phantom.Utils;
 using Microsoft.Xna.Framework;

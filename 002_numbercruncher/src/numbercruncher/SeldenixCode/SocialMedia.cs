@@ -1,10 +1,7 @@
 using Android.App;
 using Android.Content;
 using Android.Runtime;
-using Android.Views;
-using Android.Widget;
 using Android.OS;
-using Android.Text.Util;
 
 namespace numbercruncher.SeldenixCode
 {
