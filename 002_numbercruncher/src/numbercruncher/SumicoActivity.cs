@@ -23,6 +23,7 @@ namespace numbercruncher
 		public GooglePlayHelper GooglePlay;
 		public SumicoGame Game;
 		Handler handler;
+		Thread gameThread;
 
 		protected override void OnCreate (Bundle savedInstanceState)
 		{
@@ -38,13 +39,6 @@ namespace numbercruncher
 			GooglePlay.CloudLoad (CloudSave.Slot, new CloudSave ());
 			if (SumicoGame.FreeVersion)
 				RenratecHelper.Instance.CacheInterstitial (CBLocation.CBLocationMainMenu);
-
-			// The game runs on its own thread, as on a device's game view; the activity finishes with it.
-			new Thread (() => {
-				using (Game = new SumicoGame ())
-					Game.Run ();
-				Finish ();
-			}) { Name = "game" }.Start ();
 		}
 
 		protected override void OnActivityResult (int requestCode, Result resultCode, Intent data)
@@ -63,6 +57,16 @@ namespace numbercruncher
 		{
 			base.OnResume ();
 			RenratecHelper.Instance.OnResume ();
+
+			// The game runs on its own thread, as on a device's game view; the activity finishes with it.
+			if (gameThread == null) {
+				gameThread = new Thread (() => {
+					using (Game = new SumicoGame ())
+						Game.Run ();
+					Finish ();
+				}) { Name = "game" };
+				gameThread.Start ();
+			}
 		}
 
 		protected override void OnPause ()
