@@ -19,7 +19,7 @@ namespace Android.Content
 	}
 
 	[Flags]
-	public enum ActivityFlags { NoHistory = 0x40000000, NewTask = 0x10000000 }
+	public enum ActivityFlags { NoHistory = 0x40000000 }
 
 	[Register ("android/content/Intent", DoNotGenerateAcw = true)]
 	public class Intent : Java.Lang.Object

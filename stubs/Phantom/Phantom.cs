@@ -98,12 +98,6 @@ namespace Phantom.Core
 			component.OnAncestryChanged ();
 		}
 
-		public void RemoveComponent (Component component)
-		{
-			Components.Remove (component);
-			component.Parent = null;
-		}
-
 		public T GetComponentByType<T> () where T : Component => Components.OfType<T> ().FirstOrDefault ();
 
 		public virtual void OnAdd (Component parent) { }
@@ -273,8 +267,6 @@ namespace Phantom.GameUI
 			Option = selectedOption;
 			this.options = options;
 		}
-
-		public string Selected => options [Option];
 
 		public override void EndPress (int player)
 		{

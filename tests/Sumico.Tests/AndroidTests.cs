@@ -84,6 +84,10 @@ namespace Sumico.Tests
 			Assert.Equal (new [] { "com.google.android.gms.games.VIEW_LEADERBOARD_SCORES", "com.google.android.gms.games.VIEW_LEADERBOARDS", "com.google.android.gms.games.VIEW_ACHIEVEMENTS" },
 				Device.Started (activity).Select (i => i.action));
 
+			string result = Device.Console (() => Device.Lifecycle (activity, "onActivityResult", "(IILandroid/content/Intent;)V",
+				new Android.Runtime.JValue (9004), new Android.Runtime.JValue ((int) Android.App.Result.Canceled), new Android.Runtime.JValue (IntPtr.Zero)));
+			Assert.Equal ("GooglePlay: result 0 for request 9004\n", result.Replace ("\r", ""));
+
 			var pc = new LeaderboardsPC ();
 			Assert.Equal ("7", pc.GetBoardID ("level7"));
 			Assert.Equal (12, pc.GetAchievement ("cinque").Steps);

@@ -137,7 +137,6 @@ namespace Sumico.Tests
 				music.StartPress (0);
 				music.EndPress (0);
 				Assert.Equal (0, music.Option);
-				Assert.Equal ("off", music.Selected);
 				Assert.NotEmpty (Inside.Field<IList> (music.GetComponentByType<ButtonParticles> (), "particles"));
 				Assert.Equal (0.35f, PhantomGame.Game.MinimalRendering, 2);
 			});
