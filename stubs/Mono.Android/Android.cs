@@ -231,6 +231,7 @@ namespace android.os
 	{
 		public virtual void handleMessage (Message msg) { }
 
+		// Delivers the message at once, on the caller's thread.
 		public bool sendEmptyMessage (int what)
 		{
 			JavaVM.Call (this, "handleMessage", new Message { what = what });

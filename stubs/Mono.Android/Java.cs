@@ -98,20 +98,10 @@ namespace Java.Lang
 		public void Dispose () { }
 	}
 
-	[Register ("java/lang/Runnable", "", "Java.Lang.IRunnableInvoker")]
+	[Register ("java/lang/Runnable", DoNotGenerateAcw = true)]
 	public interface IRunnable : IJavaObject
 	{
-		[Register ("run", "()V", "GetRunHandler:Java.Lang.IRunnableInvoker, Mono.Android")]
 		void Run ();
-	}
-
-	sealed class IRunnableInvoker : Object, IRunnable
-	{
-		public IRunnableInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-
-		public void Run () => JavaVM.Invoke (JavaVM.Resolve (Handle), "run", "()V", new object [0]);
-
-		static Delegate GetRunHandler () => JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr>) ((env, h) => GetObject<IRunnable> (h, JniHandleOwnership.DoNotTransfer).Run ()));
 	}
 }
 
@@ -153,11 +143,6 @@ namespace java.lang
 		internal global::Java.Lang.Object peer;
 
 		public virtual string toString () => ToString ();
-	}
-
-	public interface Runnable
-	{
-		void run ();
 	}
 
 	public class Throwable : Object

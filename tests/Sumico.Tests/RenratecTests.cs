@@ -101,8 +101,8 @@ namespace Sumico.Tests
 		{
 			var host = new HostActivity ();
 			Device.Create (host);
-			Device.Lifecycle (host, "onStart");
 			var sdk = Renratec.SharedRenratec ();
+			sdk.OnStart (host);
 			sdk.SetFramework ("Xamarin");
 			sdk.StartSession ();
 
@@ -117,8 +117,8 @@ namespace Sumico.Tests
 			sdk.ClearCache ();
 			Assert.False (sdk.HasCachedInterstitial);
 
-			Device.Lifecycle (host, "onStop");
-			Device.Lifecycle (host, "onDestroy");
+			sdk.OnStop (host);
+			sdk.OnDestroy (host);
 			Assert.Null (sdk.Context);
 			sdk.ShowInterstitial ("Level Start");
 			Assert.Equal (new [] { "didFail Level Start NO_HOST_ACTIVITY" }, host.Calls);
