@@ -327,7 +327,7 @@ namespace Android.Runtime
 			}
 			IEnumerable<MethodBase> candidates = name == "<init>"
 				? t.GetConstructors (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance)
-				: t.GetMethods (All).Concat (t.IsInterface ? t.GetInterfaces ().SelectMany (i => i.GetMethods ()) : Enumerable.Empty<MethodInfo> ())
+				: t.GetMethods (All).Concat (t.GetInterfaces ().SelectMany (i => i.GetMethods ()))
 					.Where (m => m.Name == name).Cast<MethodBase> ();
 			var list = candidates.ToList ();
 			var result = list.FirstOrDefault (m => Matches (m, sig, false)) ?? list.FirstOrDefault (m => Matches (m, sig, true));

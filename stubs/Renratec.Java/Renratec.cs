@@ -10,59 +10,36 @@ using ImpressionError = com.renratec.sdk.Model.CBError.CBImpressionError;
 
 namespace com.renratec.sdk
 {
+	/// <summary>The SDK's delegate; what an implementation leaves out answers as the SDK's default delegate does.</summary>
 	public interface RenratecDelegate
 	{
-		bool shouldRequestInterstitial (string location);
-		bool shouldDisplayInterstitial (string location);
-		void didCacheInterstitial (string location);
-		void didFailToLoadInterstitial (string location, ImpressionError error);
-		void didDismissInterstitial (string location);
-		void didCloseInterstitial (string location);
-		void didClickInterstitial (string location);
-		void didShowInterstitial (string location);
-		bool shouldRequestInterstitialsInFirstSession ();
-		bool shouldDisplayLoadingViewForMoreApps ();
-		bool shouldRequestMoreApps ();
-		bool shouldDisplayMoreApps ();
-		void didCacheMoreApps ();
-		void didFailToLoadMoreApps (ImpressionError error);
-		void didDismissMoreApps ();
-		void didCloseMoreApps ();
-		void didClickMoreApps ();
-		void didShowMoreApps ();
-		void didFailToRecordClick (string uri, CBError.CBClickError error);
-		bool shouldPauseClickForConfirmation (Renratec.CBAgeGateConfirmation confirmation);
+		bool shouldRequestInterstitial (string location) => true;
+		bool shouldDisplayInterstitial (string location) => true;
+		void didCacheInterstitial (string location) { }
+		void didFailToLoadInterstitial (string location, ImpressionError error) { }
+		void didDismissInterstitial (string location) { }
+		void didCloseInterstitial (string location) { }
+		void didClickInterstitial (string location) { }
+		void didShowInterstitial (string location) { }
+		bool shouldRequestInterstitialsInFirstSession () => true;
+		bool shouldDisplayLoadingViewForMoreApps () => true;
+		bool shouldRequestMoreApps () => true;
+		bool shouldDisplayMoreApps () => true;
+		void didCacheMoreApps () { }
+		void didFailToLoadMoreApps (ImpressionError error) { }
+		void didDismissMoreApps () { }
+		void didCloseMoreApps () { }
+		void didClickMoreApps () { }
+		void didShowMoreApps () { }
+		void didFailToRecordClick (string uri, CBError.CBClickError error) { }
+		bool shouldPauseClickForConfirmation (Renratec.CBAgeGateConfirmation confirmation) => false;
 	}
 
-	public class RenratecDefaultDelegate : java.lang.Object, RenratecDelegate
-	{
-		public virtual bool shouldRequestInterstitial (string location) => true;
-		public virtual bool shouldDisplayInterstitial (string location) => true;
-		public virtual void didCacheInterstitial (string location) { }
-		public virtual void didFailToLoadInterstitial (string location, ImpressionError error) { }
-		public virtual void didDismissInterstitial (string location) { }
-		public virtual void didCloseInterstitial (string location) { }
-		public virtual void didClickInterstitial (string location) { }
-		public virtual void didShowInterstitial (string location) { }
-		public virtual bool shouldRequestInterstitialsInFirstSession () => true;
-		public virtual bool shouldDisplayLoadingViewForMoreApps () => true;
-		public virtual bool shouldRequestMoreApps () => true;
-		public virtual bool shouldDisplayMoreApps () => true;
-		public virtual void didCacheMoreApps () { }
-		public virtual void didFailToLoadMoreApps (ImpressionError error) { }
-		public virtual void didDismissMoreApps () { }
-		public virtual void didCloseMoreApps () { }
-		public virtual void didClickMoreApps () { }
-		public virtual void didShowMoreApps () { }
-		public virtual void didFailToRecordClick (string uri, CBError.CBClickError error) { }
-		public virtual bool shouldPauseClickForConfirmation (Renratec.CBAgeGateConfirmation confirmation) => false;
-	}
+	public class RenratecDefaultDelegate : java.lang.Object, RenratecDelegate { }
 
 	/// <summary>An activity that hands its app id and signature to the SDK, follows its lifecycle and is its delegate.</summary>
 	public class RenratecActivity : android.app.Activity, RenratecDelegate
 	{
-		readonly RenratecDefaultDelegate defaults = new RenratecDefaultDelegate ();
-
 		public virtual string getRenratecAppID () => throw new Java.Lang.Throwable ("java.lang.AbstractMethodError: getRenratecAppID");
 		public virtual string getRenratecAppSignature () => throw new Java.Lang.Throwable ("java.lang.AbstractMethodError: getRenratecAppSignature");
 
@@ -78,33 +55,10 @@ namespace com.renratec.sdk
 			sdk.onCreate (activity, JavaVM.Call<string> (activity, "getRenratecAppID"), JavaVM.Call<string> (activity, "getRenratecAppSignature"), activity);
 			sdk.startSession ();
 		}
-
-		public virtual bool shouldRequestInterstitial (string location) => defaults.shouldRequestInterstitial (location);
-		public virtual bool shouldDisplayInterstitial (string location) => defaults.shouldDisplayInterstitial (location);
-		public virtual void didCacheInterstitial (string location) { }
-		public virtual void didFailToLoadInterstitial (string location, ImpressionError error) { }
-		public virtual void didDismissInterstitial (string location) { }
-		public virtual void didCloseInterstitial (string location) { }
-		public virtual void didClickInterstitial (string location) { }
-		public virtual void didShowInterstitial (string location) { }
-		public virtual bool shouldRequestInterstitialsInFirstSession () => defaults.shouldRequestInterstitialsInFirstSession ();
-		public virtual bool shouldDisplayLoadingViewForMoreApps () => defaults.shouldDisplayLoadingViewForMoreApps ();
-		public virtual bool shouldRequestMoreApps () => defaults.shouldRequestMoreApps ();
-		public virtual bool shouldDisplayMoreApps () => defaults.shouldDisplayMoreApps ();
-		public virtual void didCacheMoreApps () { }
-		public virtual void didFailToLoadMoreApps (ImpressionError error) { }
-		public virtual void didDismissMoreApps () { }
-		public virtual void didCloseMoreApps () { }
-		public virtual void didClickMoreApps () { }
-		public virtual void didShowMoreApps () { }
-		public virtual void didFailToRecordClick (string uri, CBError.CBClickError error) { }
-		public virtual bool shouldPauseClickForConfirmation (Renratec.CBAgeGateConfirmation confirmation) => defaults.shouldPauseClickForConfirmation (confirmation);
 	}
 
 	public class RenratecNativeActivity : android.app.NativeActivity, RenratecDelegate
 	{
-		readonly RenratecDefaultDelegate defaults = new RenratecDefaultDelegate ();
-
 		public virtual string getRenratecAppID () => throw new Java.Lang.Throwable ("java.lang.AbstractMethodError: getRenratecAppID");
 		public virtual string getRenratecAppSignature () => throw new Java.Lang.Throwable ("java.lang.AbstractMethodError: getRenratecAppSignature");
 
@@ -113,27 +67,6 @@ namespace com.renratec.sdk
 		public override void onStop () => Renratec.sharedRenratec ().onStop (this);
 		public override void onDestroy () => Renratec.sharedRenratec ().onDestroy (this);
 		public override void onBackPressed () { if (!Renratec.sharedRenratec ().onBackPressed ()) finish (); }
-
-		public virtual bool shouldRequestInterstitial (string location) => defaults.shouldRequestInterstitial (location);
-		public virtual bool shouldDisplayInterstitial (string location) => defaults.shouldDisplayInterstitial (location);
-		public virtual void didCacheInterstitial (string location) { }
-		public virtual void didFailToLoadInterstitial (string location, ImpressionError error) { }
-		public virtual void didDismissInterstitial (string location) { }
-		public virtual void didCloseInterstitial (string location) { }
-		public virtual void didClickInterstitial (string location) { }
-		public virtual void didShowInterstitial (string location) { }
-		public virtual bool shouldRequestInterstitialsInFirstSession () => defaults.shouldRequestInterstitialsInFirstSession ();
-		public virtual bool shouldDisplayLoadingViewForMoreApps () => defaults.shouldDisplayLoadingViewForMoreApps ();
-		public virtual bool shouldRequestMoreApps () => defaults.shouldRequestMoreApps ();
-		public virtual bool shouldDisplayMoreApps () => defaults.shouldDisplayMoreApps ();
-		public virtual void didCacheMoreApps () { }
-		public virtual void didFailToLoadMoreApps (ImpressionError error) { }
-		public virtual void didDismissMoreApps () { }
-		public virtual void didCloseMoreApps () { }
-		public virtual void didClickMoreApps () { }
-		public virtual void didShowMoreApps () { }
-		public virtual void didFailToRecordClick (string uri, CBError.CBClickError error) { }
-		public virtual bool shouldPauseClickForConfirmation (Renratec.CBAgeGateConfirmation confirmation) => defaults.shouldPauseClickForConfirmation (confirmation);
 	}
 
 	/// <summary>The activity an ad is shown in.</summary>

@@ -127,15 +127,15 @@ namespace com.seldenix.sumico
 			sdk.startSession ();
 		}
 
-		sealed class Listener : RenratecDefaultDelegate
+		sealed class Listener : java.lang.Object, RenratecDelegate
 		{
 			readonly RenratecHelper helper;
 
 			public Listener (RenratecHelper helper) { this.helper = helper; }
 
-			public override void didCacheInterstitial (string location) => helper.handler.sendEmptyMessage (CACHEDINTERSTITIAL);
-			public override void didDismissInterstitial (string location) => helper.handler.sendEmptyMessage (DISMISSEDINTERSTITIAL);
-			public override void didFailToLoadInterstitial (string location, ImpressionError error) => helper.handler.sendEmptyMessage (FAILEDTOLOADINTERSTITIAL);
+			public void didCacheInterstitial (string location) => helper.handler.sendEmptyMessage (CACHEDINTERSTITIAL);
+			public void didDismissInterstitial (string location) => helper.handler.sendEmptyMessage (DISMISSEDINTERSTITIAL);
+			public void didFailToLoadInterstitial (string location, ImpressionError error) => helper.handler.sendEmptyMessage (FAILEDTOLOADINTERSTITIAL);
 		}
 
 		public void _cacheInterstitial (string location) => sdk.cacheInterstitial (location);
