@@ -96,13 +96,7 @@ namespace Android.Runtime
 		// Instances
 
 		public static IntPtr StartCreateInstance (Type type, string sig, params JValue[] args)
-		{
-			var kinds = JavaVM.Params (sig);
-			var values = new object [kinds.Count];
-			for (int i = 0; i < kinds.Count; i++)
-				values [i] = JavaVM.FromJni (args [i], kinds [i]);
-			return JavaVM.NewObject (type, sig, values);
-		}
+			=> JavaVM.NewObject (type, sig, JavaVM.Args (sig, args));
 
 		public static IntPtr StartCreateInstance (IntPtr klass, IntPtr ctor, params JValue[] args)
 		{
