@@ -350,6 +350,8 @@ namespace Android.Runtime
 			if (!nonvirtual && target is java.lang.Object jo && jo.acw != null && jo.peer != null
 			    && Connectors (jo.acw).TryGetValue (name + sig, out var connector))
 				return CallConnector (connector, target, sig, args);
+			if (target is string && name == "toString")
+				return target;
 			var m = (MethodInfo) FindMethod (target.GetType (), name, sig);
 			if (m == null || m.IsAbstract)
 				throw new Java.Lang.Throwable ("java.lang.AbstractMethodError: " + ClassOf (target).Name + "." + name + sig);

@@ -92,7 +92,8 @@ namespace com.renratec.sdk
 
 		const string DefaultLocation = "Default";
 		static Renratec shared;
-		static bool session;
+		// The sessions this process started: the first is the app's first session.
+		public static int sessions;
 
 		android.app.Activity host;
 		string appId, appSignature, framework;
@@ -104,7 +105,7 @@ namespace com.renratec.sdk
 
 		public static Renratec sharedRenratec () => shared ?? (shared = new Renratec ());
 
-		public static bool isSessionStarted () => session;
+		public static bool isSessionStarted () => sessions > 0;
 
 		public void onCreate (android.app.Activity activity, string appId, string appSignature, java.lang.Object listener)
 		{
@@ -130,7 +131,7 @@ namespace com.renratec.sdk
 				CBLogging.b (this, "startSession: no app id or signature: call onCreate first");
 				return;
 			}
-			session = true;
+			sessions++;
 			CBLogging.c (this, "session started for app " + appId + (framework != null ? " (" + framework + ")" : ""));
 		}
 
@@ -156,7 +157,7 @@ namespace com.renratec.sdk
 
 		ImpressionError NotReady ()
 		{
-			if (!session)
+			if (sessions == 0)
 				return ImpressionError.SESSION_NOT_STARTED;
 			if (host == null)
 				return ImpressionError.NO_HOST_ACTIVITY;
@@ -172,7 +173,7 @@ namespace com.renratec.sdk
 			var error = NotReady ();
 			if (error != null && error != ImpressionError.IMPRESSION_ALREADY_VISIBLE)
 				Tell ("didFailToLoadInterstitial", location, error);
-			else if ((bool) Tell ("shouldRequestInterstitial", location)) {
+			else if ((sessions != 1 || (bool) Tell ("shouldRequestInterstitialsInFirstSession")) && (bool) Tell ("shouldRequestInterstitial", location)) {
 				interstitials.Add (location);
 				Tell ("didCacheInterstitial", location);
 			}
@@ -203,9 +204,14 @@ namespace com.renratec.sdk
 			host.startActivity (intent);
 		}
 
-		/// <summary>The device's tap on the ad on screen.</summary>
+		/// <summary>The device's tap on the ad or the more-apps page on screen.</summary>
 		public void clickImpression ()
 		{
+			if (showingMoreApps) {
+				showingMoreApps = false;
+				Tell ("didClickMoreApps");
+				Tell ("didDismissMoreApps");
+			}
 			if (showing == null)
 				return;
 			var gate = new AgeGate (this, showing);
@@ -267,6 +273,8 @@ namespace com.renratec.sdk
 
 		public void showMoreApps ()
 		{
+			if (NotReady () == null && !moreApps && (bool) Tell ("shouldDisplayLoadingViewForMoreApps"))
+				cacheMoreApps ();
 			var error = NotReady () ?? (moreApps ? null : ImpressionError.NO_AD_FOUND);
 			if (error != null)
 				Tell ("didFailToLoadMoreApps", error);

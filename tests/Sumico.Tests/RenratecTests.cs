@@ -55,9 +55,10 @@ namespace Sumico.Tests
 	class Recorder : RenratecDefaultDelegate
 	{
 		public readonly List<string> Calls = new List<string> ();
-		public bool PauseClick;
+		public bool PauseClick, FirstSession = true, LoadingView;
 		public Renratec.ICBAgeGateConfirmation Gate;
 
+		public override bool ShouldRequestInterstitialsInFirstSession () { Calls.Add ("firstSession"); return FirstSession; }
 		public override bool ShouldRequestInterstitial (string location) { Calls.Add ("shouldRequest " + location); return true; }
 		public override bool ShouldDisplayInterstitial (string location) { Calls.Add ("shouldDisplay " + location); return true; }
 		public override void DidCacheInterstitial (string location) => Calls.Add ("didCache " + location);
@@ -68,6 +69,8 @@ namespace Sumico.Tests
 		public override void DidFailToLoadInterstitial (string location, CBError.CBImpressionError error) => Calls.Add ("didFail " + location + " " + error);
 		public override void DidFailToRecordClick (string uri, CBError.CBClickError error) => Calls.Add ("didFailClick " + error);
 		public override bool ShouldPauseClickForConfirmation (Renratec.ICBAgeGateConfirmation confirmation) { Gate = confirmation; return PauseClick; }
+		public override bool ShouldDisplayLoadingViewForMoreApps () { Calls.Add ("loadingView"); return LoadingView; }
+		public override void DidClickMoreApps () => Calls.Add ("didClickMoreApps");
 		public override void DidCacheMoreApps () => Calls.Add ("didCacheMoreApps");
 		public override void DidShowMoreApps () => Calls.Add ("didShowMoreApps");
 		public override void DidDismissMoreApps () => Calls.Add ("didDismissMoreApps");
@@ -128,6 +131,11 @@ namespace Sumico.Tests
 		public void InterstitialCallbacksReachTheManagedDelegate ()
 		{
 			var (sdk, host, recorder) = Start ();
+			com.renratec.sdk.Renratec.sessions = 1;
+			recorder.FirstSession = false;
+			sdk.CacheInterstitial (CBLocation.CBLocationGameOver);
+			Assert.False (sdk.InvokeHasCachedInterstitial (CBLocation.CBLocationGameOver));
+			recorder.FirstSession = true;
 			sdk.CacheInterstitial (CBLocation.CBLocationGameOver);
 			Assert.True (sdk.InvokeHasCachedInterstitial (CBLocation.CBLocationGameOver));
 			Assert.False (sdk.InvokeHasCachedInterstitial (CBLocation.CBLocationPause));
@@ -137,7 +145,7 @@ namespace Sumico.Tests
 			Assert.False (sdk.OnBackPressed ());
 			sdk.ShowInterstitial (CBLocation.CBLocationGameOver);
 
-			Assert.Equal (new [] { "shouldRequest Game Over", "didCache Game Over", "shouldDisplay Game Over", "didShow Game Over",
+			Assert.Equal (new [] { "firstSession", "firstSession", "shouldRequest Game Over", "didCache Game Over", "shouldDisplay Game Over", "didShow Game Over",
 				"didDismiss Game Over", "didClose Game Over", "didFail Game Over NO_AD_FOUND" }, recorder.Calls);
 			// Not overridden: the Java class's own answer.
 			Assert.True (recorder.ShouldRequestMoreApps ());
@@ -173,7 +181,12 @@ namespace Sumico.Tests
 			sdk.ShowMoreApps ();
 			Assert.False (sdk.HasCachedMoreApps);
 			Assert.True (sdk.OnBackPressed ());
-			Assert.Equal (new [] { "didFailMoreApps NO_AD_FOUND", "didCacheMoreApps", "didShowMoreApps", "didDismissMoreApps", "didCloseMoreApps" }, recorder.Calls);
+			recorder.LoadingView = true;
+			sdk.ShowMoreApps ();
+			((com.renratec.sdk.Renratec) JavaVM.Resolve (sdk.Handle)).clickImpression ();
+			Assert.False (sdk.OnBackPressed ());
+			Assert.Equal (new [] { "loadingView", "didFailMoreApps NO_AD_FOUND", "didCacheMoreApps", "didShowMoreApps", "didDismissMoreApps", "didCloseMoreApps",
+				"loadingView", "didCacheMoreApps", "didShowMoreApps", "didClickMoreApps", "didDismissMoreApps" }, recorder.Calls);
 			Assert.StartsWith ("success {\"app\":\"app-id\"", data.Answer);
 
 			Device.Lifecycle (host, "onDestroy");
@@ -213,6 +226,7 @@ namespace Sumico.Tests
 			tracker.TrackInAppPurchaseEvent (purchase, CBPostInstallTracker.CBIAPType.GooglePlay);
 			Assert.Equal (before + 1, events.Count);
 			Assert.StartsWith ("GOOGLE_PLAY {PRODUCT_ID=coins, PRODUCT_PRICE=0.99", events.Last ());
+			Assert.Equal ("sig", purchase.Put (CBPostInstallTracker.CBIAPPurchaseInfo.GooglePurchaseSignature, new Java.Lang.String ("sig2")).ToString ());
 
 			var error = Assert.Throws<Java.Lang.Throwable> (() => purchase.Put (CBPostInstallTracker.CBIAPType.Amazon, new Java.Lang.String ("x")));
 			Assert.StartsWith ("java.lang.ClassCastException", error.Message);
