@@ -1,6 +1,7 @@
 // The Android host example: Android's part, and no more. It reads the app's manifest, creates its launcher
 // activity and drives its lifecycle through the Java side as a device does (create, start, resume; pause,
-// stop, destroy once the activity finishes). A "back" line on the console is the device's back button.
+// stop, destroy once the activity finishes). A "back" line on the console is the device's back button: it closes
+// an activity that the app started for a result, whose result then comes back; else it reaches the app.
 using System;
 using System.Collections.Concurrent;
 using System.IO;
@@ -39,7 +40,14 @@ static class Program
 		var keys = new BlockingCollection<string> ();
 		new Thread (() => { string line; while ((line = Console.ReadLine ()) != null) keys.Add (line.Trim ()); }) { IsBackground = true }.Start ();
 		while (!activity.IsFinishing) {
-			if (keys.TryTake (out string key, 50) && key == "back")
+			if (!keys.TryTake (out string key, 50) || key != "back")
+				continue;
+			var java = (android.app.Activity) JavaVM.Resolve (activity.Handle);
+			int request = java.waitingFor;
+			java.waitingFor = -1;
+			if (request >= 0)
+				Lifecycle (activity, "onActivityResult", "(IILandroid/content/Intent;)V", new JValue (request), new JValue ((int) Result.Canceled), new JValue (IntPtr.Zero));
+			else
 				Lifecycle (activity, "onBackPressed");
 		}
 

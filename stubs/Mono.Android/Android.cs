@@ -247,6 +247,8 @@ namespace android.app
 		bool finishing;
 		/// <summary>What this activity started, as the device's activity manager saw it.</summary>
 		public readonly List<android.content.Intent> started = new List<android.content.Intent> ();
+		/// <summary>The request code of the activity it started for a result, while that one is open; else -1.</summary>
+		public int waitingFor = -1;
 
 		public virtual void onCreate (android.os.Bundle savedInstanceState) { }
 		public virtual void onStart () { }
@@ -266,6 +268,8 @@ namespace android.app
 		public virtual void startActivityForResult (android.content.Intent intent, int requestCode)
 		{
 			started.Add (intent);
+			if (requestCode >= 0)
+				waitingFor = requestCode;
 			Console.WriteLine ("ActivityManager: START " + intent + (requestCode >= 0 ? " for result " + requestCode : ""));
 		}
 	}

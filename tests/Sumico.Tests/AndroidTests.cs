@@ -4,6 +4,7 @@ using System.Linq;
 using System.Xml.Linq;
 using Com.Renratec.Sdk;
 using numbercruncher;
+using numbercruncher.Menu;
 using numbercruncher.SeldenixCode;
 using Sumico.Misc;
 using Sumico.SeldenixCode;
@@ -79,19 +80,24 @@ namespace Sumico.Tests
 			boards.OpenLeaderboards ("level3");
 			Assert.Equal (Board ("leaderboard_stage_01__level_03"), Device.Started (activity).Last ().extras ["com.google.android.gms.games.LEADERBOARD_ID"]);
 			boards.OpenLeaderboards ("level99");
-			boards.OpenLeaderboards (string.Empty);
-			boards.OpenAchievements ();
+			TestGame.Run (g => {
+				var menu = new MainMenu ();
+				foreach (var button in menu.Components.OfType<FancyButton> ().Where (b => b.Name != "overview"))
+					menu.Clicked (button);
+			});
 			Assert.Equal (new [] { "com.google.android.gms.games.VIEW_LEADERBOARD_SCORES", "com.google.android.gms.games.VIEW_LEADERBOARDS", "com.google.android.gms.games.VIEW_ACHIEVEMENTS" },
 				Device.Started (activity).Select (i => i.action));
 
 			string result = Device.Console (() => Device.Lifecycle (activity, "onActivityResult", "(IILandroid/content/Intent;)V",
-				new Android.Runtime.JValue (9004), new Android.Runtime.JValue ((int) Android.App.Result.Canceled), new Android.Runtime.JValue (IntPtr.Zero)));
-			Assert.Equal ("GooglePlay: result 0 for request 9004\n", result.Replace ("\r", ""));
+				new Android.Runtime.JValue (((android.app.Activity) Android.Runtime.JavaVM.Resolve (activity.Handle)).waitingFor), new Android.Runtime.JValue ((int) Android.App.Result.Canceled), new Android.Runtime.JValue (IntPtr.Zero)));
+			Assert.Equal ("GooglePlay: result 0 for request 9003\n", result.Replace ("\r", ""));
 
 			var pc = new LeaderboardsPC ();
 			Assert.Equal ("7", pc.GetBoardID ("level7"));
 			Assert.Equal (12, pc.GetAchievement ("cinque").Steps);
 			Assert.False (pc.Connected);
+			Leaderboards.Instance = pc;
+			Assert.Equal (new [] { "overview" }, TestGame.Run (g => new MainMenu ().Components.OfType<FancyButton> ().Select (b => b.Name).ToList ()));
 		}
 
 		[Fact]

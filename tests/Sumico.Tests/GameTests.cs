@@ -40,6 +40,7 @@ namespace Sumico.Tests
 			lock (Jobs0) {
 				if (game == null) {
 					Environment.SetEnvironmentVariable ("SUMICO_SAVE", Path.GetTempFileName ());
+					Leaderboards.Instance = Leaderboards.Instance ?? new LeaderboardsPC ();
 					var made = new ManualResetEventSlim ();
 					new Thread (() => { game = new TestGame (); made.Set (); game.Run (); }) { IsBackground = true }.Start ();
 					made.Wait ();
