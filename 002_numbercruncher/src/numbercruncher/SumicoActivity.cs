@@ -90,8 +90,8 @@ namespace numbercruncher
 		// An ad on screen takes the back button; else the game does.
 		public override void OnBackPressed ()
 		{
-			if (!RenratecHelper.Instance.OnBackPressed ())
-				Game?.Back ();
+			if (!RenratecHelper.Instance.OnBackPressed () && Game != null)
+				Game.Back ();
 		}
 
 		class SumicoHandler : Handler

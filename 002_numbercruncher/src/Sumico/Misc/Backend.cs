@@ -33,7 +33,7 @@ namespace Sumico.Misc
 						string json = await http.GetStringAsync (address.TrimEnd ('/') + "/scores");
 						scores = JsonConvert.DeserializeObject<Dictionary<int, int[]>> (json);
 					}
-				} catch (Exception e) when (e is HttpRequestException || e is TaskCanceledException || e is JsonException) {
+				} catch (Exception e) {
 					Console.WriteLine ("Backend: no scores from " + address + ": " + e.Message);
 				}
 			});
@@ -43,7 +43,8 @@ namespace Sumico.Misc
 		// -1 while there is nothing for the level.
 		public static int GetPercentile (int level, int score)
 		{
-			if (!scores.TryGetValue (level, out int[] others) || others.Length == 0)
+			int[] others;
+			if (!scores.TryGetValue (level, out others) || others.Length == 0)
 				return -1;
 			int above = others.Count (s => s > score);
 			return Math.Max (1, (int) Math.Ceiling (100.0 * above / others.Length));

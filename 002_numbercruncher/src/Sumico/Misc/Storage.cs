@@ -61,7 +61,7 @@ namespace Sumico.Misc
 			byte[] data = Settings.ToBytes ();
 			Directory.CreateDirectory (Path.GetDirectoryName (Path.GetFullPath (FilePath)));
 			File.WriteAllBytes (FilePath, data);
-			var googlePlay = SumicoActivity.Instance?.GooglePlay;
+			var googlePlay = SumicoActivity.Instance != null ? SumicoActivity.Instance.GooglePlay : null;
 			if (googlePlay != null && googlePlay.IsConnected ())
 				googlePlay.CloudUpdate (CloudSave.Slot, data);
 		}

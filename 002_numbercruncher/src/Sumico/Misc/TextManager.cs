@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
 using Newtonsoft.Json;
@@ -16,12 +17,15 @@ namespace Sumico.Misc
 
 		public static TextManager Instance ()
 		{
-			return instance ?? (instance = new TextManager (Path.Combine (System.AppContext.BaseDirectory, "Content", "texts.json")));
+			return instance ?? (instance = new TextManager (Path.Combine (AppContext.BaseDirectory, "Content", "texts.json")));
 		}
 
 		public string GetText (string key)
 		{
-			return texts.TryGetValue (key, out string text) ? text : "???";
+			string text;
+			if (texts.TryGetValue (key, out text))
+				return text;
+			return "???";
 		}
 	}
 }

@@ -42,12 +42,18 @@ namespace Sumico.SeldenixCode
 
 		public AchievementInfo GetAchievement (string name)
 		{
-			return achievements.TryGetValue (name, out AchievementInfo achievement) ? achievement : null;
+			AchievementInfo achievement;
+			if (achievements.TryGetValue (name, out achievement))
+				return achievement;
+			return null;
 		}
 
 		public string GetBoardID (string board)
 		{
-			return boardIDs.TryGetValue (board, out string id) ? id : string.Empty;
+			string id;
+			if (boardIDs.TryGetValue (board, out id))
+				return id;
+			return string.Empty;
 		}
 
 		public virtual void Logon ()

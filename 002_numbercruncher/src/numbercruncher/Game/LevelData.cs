@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
 using Newtonsoft.Json;
@@ -20,7 +21,7 @@ namespace numbercruncher.Game
 			if (mode != GameMode.Campaign || junior)
 				return new List<Level> ();
 			if (campaign == null)
-				campaign = JsonConvert.DeserializeObject<List<Level>> (File.ReadAllText (Path.Combine (System.AppContext.BaseDirectory, "Content", "levels.json")));
+				campaign = JsonConvert.DeserializeObject<List<Level>> (File.ReadAllText (Path.Combine (AppContext.BaseDirectory, "Content", "levels.json")));
 			return campaign;
 		}
 	}

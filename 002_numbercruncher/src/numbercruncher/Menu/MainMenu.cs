@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 using Phantom;
@@ -34,7 +35,7 @@ namespace numbercruncher.Menu
 		public override void Clicked (UIElement element)
 		{
 			if (element.Name == "overview")
-				((SumicoGame) PhantomGame.Game).OpenReport (new Report (new System.Collections.Generic.List<int> (Storage.Settings.LevelScores), 0, true));
+				((SumicoGame) PhantomGame.Game).OpenReport (new Report (new List<int> (Storage.Settings.LevelScores), 0, true));
 			else if (element.Name == "leaderboards")
 				Leaderboards.Instance.OpenLeaderboards ("");
 			else if (element.Name == "achievements")
