@@ -145,8 +145,6 @@ namespace Android.App
 	[Register ("android/app/NativeActivity", DoNotGenerateAcw = true)]
 	public class NativeActivity : Activity
 	{
-		public NativeActivity () { }
-
 		protected NativeActivity (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 }
@@ -156,8 +154,6 @@ namespace Android.OS
 	[Register ("android/os/Bundle", DoNotGenerateAcw = true)]
 	public sealed class Bundle : Java.Lang.Object
 	{
-		public Bundle () { }
-
 		Bundle (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 

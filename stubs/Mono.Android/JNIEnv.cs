@@ -82,7 +82,6 @@ namespace Android.Runtime
 		public static bool CallBooleanMethod (IntPtr obj, IntPtr method, JValue* args) => (bool) Call (obj, method, Copy (method, args));
 		public static int CallIntMethod (IntPtr obj, IntPtr method, params JValue[] args) => (int) Call (obj, method, args);
 		public static IntPtr CallObjectMethod (IntPtr obj, IntPtr method, params JValue[] args) => JavaVM.NewRef (Call (obj, method, args));
-		public static IntPtr CallObjectMethod (IntPtr obj, IntPtr method, JValue* args) => JavaVM.NewRef (Call (obj, method, Copy (method, args)));
 
 		public static void CallNonvirtualVoidMethod (IntPtr obj, IntPtr klass, IntPtr method, params JValue[] args) => Call (obj, method, args, true);
 		public static void CallNonvirtualVoidMethod (IntPtr obj, IntPtr klass, IntPtr method, JValue* args) => Call (obj, method, Copy (method, args), true);

@@ -71,8 +71,6 @@ namespace Java.Lang
 		protected Enum (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		public string Name () => ((java.lang.Enum) JavaVM.Resolve (Handle)).name ();
-
-		public int Ordinal () => ((java.lang.Enum) JavaVM.Resolve (Handle)).ordinal ();
 	}
 
 	[Register ("java/lang/Class", DoNotGenerateAcw = true)]
@@ -116,8 +114,6 @@ namespace Java.Util
 		{
 			SetHandle (JNIEnv.StartCreateInstance (class_ref, JNIEnv.GetMethodID (class_ref, "<init>", "(Ljava/lang/Class;)V"), new JValue (keyType)), JniHandleOwnership.TransferLocalRef);
 		}
-
-		protected EnumMap (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		public Java.Lang.Object Put (Java.Lang.Object key, Java.Lang.Object value)
 			=> GetObject<Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, JNIEnv.GetMethodID (class_ref, "put", "(Ljava/lang/Object;Ljava/lang/Object;)Ljava/lang/Object;"), new JValue (key), new JValue (value)), JniHandleOwnership.TransferLocalRef);

@@ -20,8 +20,6 @@ namespace Android.Runtime
 		public List<JavaClass> Interfaces = new List<JavaClass> ();
 		internal Type PeerType;
 		internal Dictionary<string, (Type type, string method)> connectors;
-
-		public override string ToString () => "class " + Name.Replace ('/', '.');
 	}
 
 	sealed class JavaMember
@@ -433,10 +431,6 @@ namespace Android.Runtime
 			switch (kind [0]) {
 			case 'Z': return v.z;
 			case 'I': return v.i;
-			case 'J': return v.j;
-			case 'F': return v.f;
-			case 'D': return v.d;
-			case 'B': return (byte) v.i;
 			default: return Resolve (v.l);
 			}
 		}

@@ -20,7 +20,6 @@ namespace Android.Runtime
 	public sealed class PreserveAttribute : Attribute
 	{
 		public bool Conditional;
-		public bool AllMembers;
 	}
 
 	public enum JniHandleOwnership { DoNotTransfer = 0, TransferLocalRef = 1, TransferGlobalRef = 2 }
@@ -36,16 +35,10 @@ namespace Android.Runtime
 	{
 		[FieldOffset (0)] internal bool z;
 		[FieldOffset (0)] internal int i;
-		[FieldOffset (0)] internal long j;
-		[FieldOffset (0)] internal float f;
-		[FieldOffset (0)] internal double d;
 		[FieldOffset (0)] internal IntPtr l;
 
 		public JValue (bool value) : this () { z = value; }
 		public JValue (int value) : this () { i = value; }
-		public JValue (long value) : this () { j = value; }
-		public JValue (float value) : this () { f = value; }
-		public JValue (double value) : this () { d = value; }
 		public JValue (IntPtr value) : this () { l = value; }
 		public JValue (IJavaObject value) : this () { l = value == null ? IntPtr.Zero : value.Handle; }
 	}

@@ -19,12 +19,8 @@ namespace com.renratec.sdk.Libraries
 			public static Level valueOf (string name) => ValueOf<Level> (name);
 		}
 
-		public static Level level = Level.ALL;
-
 		static void Write (char priority, object tag, string message, java.lang.Throwable error)
 		{
-			if (level == Level.NONE || (level == Level.INTEGRATION && priority != 'E' && priority != 'W'))
-				return;
 			string name = tag == null ? "Renratec" : tag is string s ? s : JavaVM.ClassOf (tag).Name.Split ('/', '$').Last ();
 			Console.WriteLine (priority + "/" + name + ": " + message + (error != null ? " (" + error + ")" : ""));
 		}
