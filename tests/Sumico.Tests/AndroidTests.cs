@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Xml.Linq;
@@ -138,7 +139,12 @@ namespace Sumico.Tests
 				var sdk = Renratec.SharedRenratec ();
 				Assert.True (sdk.InvokeHasCachedInterstitial (CBLocation.CBLocationMainMenu));
 
-				RenratecHelper.Instance.ShowInterstitial (CBLocation.CBLocationMainMenu);
+				// Back in a report: the menu tweens in again, and the free version shows the interstitial.
+				TestGame.Run (g => g.OpenReport (new Report (new List<int> (Storage.Settings.LevelScores), 0, true)));
+				TestGame.Until (g => g.CurrentState is Report);
+				TestGame.Run (g => g.Back ());
+				TestGame.Until (g => g.CurrentState is MainMenu);
+				Assert.Equal (TweenStatus.In, TestGame.Run (g => g.CurrentState.GetComponentByType<Title> ().tween.TweenStatus));
 				Assert.Equal ("com.renratec.sdk.CBImpressionActivity", Device.Started (activity).Last ().component);
 				Assert.False (sdk.InvokeHasCachedInterstitial (CBLocation.CBLocationMainMenu));
 				Device.Lifecycle (activity, "onBackPressed");

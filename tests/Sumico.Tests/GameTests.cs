@@ -60,6 +60,13 @@ namespace Sumico.Tests
 			for (int i = 0; i < count; i++)
 				Run (g => { });
 		}
+
+		// Runs frames until the game gets there; a screen change takes 0.4 s of game time.
+		public static void Until (Func<TestGame, bool> done)
+		{
+			for (int i = 0; !Run (done); i++)
+				Assert.True (i < 300, "the game did not get there");
+		}
 	}
 
 	static class Inside
@@ -151,8 +158,10 @@ namespace Sumico.Tests
 			var sharing = new SharingRecorder ();
 			SocialMedia.Instance = sharing;
 			Leaderboards.Instance = new LeaderboardsPC ();
+			TestGame.Run (g => g.CurrentState.Clicked (g.CurrentState.Components.OfType<FancyButton> ().Single (b => b.Name == "overview")));
+			TestGame.Until (g => g.CurrentState is Report);
 			TestGame.Run (g => {
-				var report = new Report (new List<int> (Storage.Settings.LevelScores), 0, true);
+				var report = (Report) g.CurrentState;
 				var texts = Inside.Texts (report);
 				var levels = LevelData.GetLevels (GameMode.Campaign, false);
 				Assert.Equal (72, texts.Count);
@@ -176,7 +185,9 @@ namespace Sumico.Tests
 
 				report.Clicked (share);
 				Assert.Equal ("I scored 5200 on level 1 of Sumico! http://www.seldenix.com/sumico", sharing.Shared);
+				g.Back ();
 			});
+			TestGame.Until (g => g.CurrentState is MainMenu);
 		}
 
 		[Fact]

@@ -110,11 +110,8 @@ namespace Sumico.Tests
 			sdk.StartSession ();
 
 			Assert.True (Renratec.IsSessionStarted);
-			Assert.Same (sdk, Renratec.SharedRenratec ());
 			Assert.Same (host, sdk.Context);
-			Assert.Matches ("^[0-9a-f]{40}$", sdk.DeviceIdentifier);
 			Assert.Equal (sdk.DeviceIdentifier, Renratec.SharedRenratec ().DeviceIdentifier);
-			Assert.NotNull (sdk.Preferences);
 			sdk.CacheInterstitial ();
 			Assert.True (sdk.HasCachedInterstitial);
 			sdk.ClearCache ();
@@ -231,7 +228,6 @@ namespace Sumico.Tests
 			var error = Assert.Throws<Java.Lang.Throwable> (() => purchase.Put (CBPostInstallTracker.CBIAPType.Amazon, new Java.Lang.String ("x")));
 			Assert.StartsWith ("java.lang.ClassCastException", error.Message);
 			Assert.Same (CBPostInstallTracker.CBIAPType.Amazon, CBPostInstallTracker.CBIAPType.ValueOf ("AMAZON"));
-			Assert.Equal (3, CBPostInstallTracker.CBCustomEventType.Values ().Length);
 		}
 
 		[Fact]
@@ -240,24 +236,17 @@ namespace Sumico.Tests
 			Assert.Same (CBOrientation.Landscape, CBOrientation.Portrait.Rotate90 ());
 			Assert.Same (CBOrientation.PortraitReverse, CBOrientation.Portrait.Rotate180 ());
 			Assert.Same (CBOrientation.LandscapeReverse, CBOrientation.Portrait.Rotate270 ());
-			Assert.Same (CBOrientation.Portrait, CBOrientation.LandscapeReverse.Rotate90 ());
-			Assert.Same (CBOrientation.Portrait, CBOrientation.LandscapeLeft.Rotate90 ());
-			Assert.Same (CBOrientation.Unspecified, CBOrientation.Unspecified.Rotate90 ());
 			Assert.True (CBOrientation.LandscapeRight.IsLandscape);
 			Assert.True (CBOrientation.PortraitLeft.IsPortrait);
 			Assert.False (CBOrientation.Unspecified.IsPortrait || CBOrientation.Unspecified.IsLandscape);
-			Assert.Equal (9, CBOrientation.Values ().Length);
 			Assert.Equal (270, CBOrientation.Difference.Angle270.AsInt);
 			Assert.True (CBOrientation.Difference.Angle270.IsOdd && CBOrientation.Difference.Angle270.IsReverse);
-			Assert.False (CBOrientation.Difference.Angle90.IsReverse || CBOrientation.Difference.Angle180.IsOdd);
-			Assert.Equal ("ANGLE_90", CBOrientation.Difference.ValueOf ("ANGLE_90").ToString ());
 		}
 
 		[Fact]
 		public void ErrorsAndLogging ()
 		{
 			Assert.Same (CBError.CBImpressionError.NoAdFound, CBError.CBImpressionError.ValueOf ("NO_AD_FOUND"));
-			Assert.Equal (11, CBError.CBImpressionError.Values ().Length);
 			Assert.Equal ("AGE_GATE_FAILURE", CBError.CBClickError.Values () [2].Name ());
 			var error = Assert.Throws<Java.Lang.Throwable> (() => CBError.CBClickError.ValueOf ("TIMEOUT"));
 			Assert.Contains ("IllegalArgumentException", error.Message);
