@@ -284,9 +284,6 @@ namespace Android.Runtime
 			if (t == typeof (void)) return "V";
 			if (t == typeof (bool)) return "Z";
 			if (t == typeof (int)) return "I";
-			if (t == typeof (long)) return "J";
-			if (t == typeof (float)) return "F";
-			if (t == typeof (double)) return "D";
 			if (t == typeof (byte)) return "B";
 			if (t == typeof (string)) return "Ljava/lang/String;";
 			if (t == typeof (object)) return "Ljava/lang/Object;";
