@@ -40,9 +40,13 @@ namespace Sumico {
 		{
 			if (id_initialize == IntPtr.Zero)
 				id_initialize = JNIEnv.GetMethodID (class_ref, "initialize", "(Landroid/app/Activity;Landroid/os/Handler;Ljava/lang/String;Ljava/lang/String;)V");
-			if (GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (Handle, id_initialize, new JValue (activity), new JValue (handler), new JValue (JNIEnv.NewString (appId)), new JValue (JNIEnv.NewString (appSignature)));
-			else
+			if (GetType () == ThresholdType) {
+				IntPtr native_appId = JNIEnv.NewString (appId);
+				IntPtr native_appSignature = JNIEnv.NewString (appSignature);
+				JNIEnv.CallVoidMethod (Handle, id_initialize, new JValue (activity), new JValue (handler), new JValue (native_appId), new JValue (native_appSignature));
+				JNIEnv.DeleteLocalRef (native_appId);
+				JNIEnv.DeleteLocalRef (native_appSignature);
+			} else
 				throw new System.Exception ("JNI didn't instantiate RenratecHelper properly");
 		}
 		
@@ -57,9 +61,11 @@ namespace Sumico {
 		{
 			if (id_cacheInterstitial == IntPtr.Zero)
 				id_cacheInterstitial = JNIEnv.GetMethodID (class_ref, "_cacheInterstitial", "(Ljava/lang/String;)V");
-			if (GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (Handle, id_cacheInterstitial, new JValue (JNIEnv.NewString (location)));
-			else
+			if (GetType () == ThresholdType) {
+				IntPtr native_location = JNIEnv.NewString (location);
+				JNIEnv.CallVoidMethod (Handle, id_cacheInterstitial, new JValue (native_location));
+				JNIEnv.DeleteLocalRef (native_location);
+			} else
 				throw new System.Exception ("JNI didn't instantiate RenratecHelper properly");
 		}
 		
@@ -68,9 +74,11 @@ namespace Sumico {
 		{
 			if (id_showInterstitial == IntPtr.Zero)
 				id_showInterstitial = JNIEnv.GetMethodID (class_ref, "_showInterstitial", "(Ljava/lang/String;)V");
-			if (GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (Handle, id_showInterstitial, new JValue (JNIEnv.NewString (location)));
-			else
+			if (GetType () == ThresholdType) {
+				IntPtr native_location = JNIEnv.NewString (location);
+				JNIEnv.CallVoidMethod (Handle, id_showInterstitial, new JValue (native_location));
+				JNIEnv.DeleteLocalRef (native_location);
+			} else
 				throw new System.Exception ("JNI didn't instantiate RenratecHelper properly");
 		}
 		

@@ -64,9 +64,11 @@ namespace numbercruncher {
 		{
 			if (id_submitScore == IntPtr.Zero)
 				id_submitScore = JNIEnv.GetMethodID (class_ref, "submitScore", "(Ljava/lang/String;I)V");
-			if (GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (Handle, id_submitScore, new JValue (JNIEnv.NewString (id)), new JValue (score));
-			else
+			if (GetType () == ThresholdType) {
+				IntPtr native_id = JNIEnv.NewString (id);
+				JNIEnv.CallVoidMethod (Handle, id_submitScore, new JValue (native_id), new JValue (score));
+				JNIEnv.DeleteLocalRef (native_id);
+			} else
 				throw new System.Exception ("JNI didn't instantiate GooglePlayHelper properly");
 		}
 		
@@ -87,9 +89,11 @@ namespace numbercruncher {
 		{
 			if (id_startLeaderboardsIntent2 == IntPtr.Zero)
 				id_startLeaderboardsIntent2 = JNIEnv.GetMethodID (class_ref, "startLeaderboardsIntent2", "(Ljava/lang/String;)V");
-			if (GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (Handle, id_startLeaderboardsIntent2, new JValue (JNIEnv.NewString (id)));
-			else
+			if (GetType () == ThresholdType) {
+				IntPtr native_id = JNIEnv.NewString (id);
+				JNIEnv.CallVoidMethod (Handle, id_startLeaderboardsIntent2, new JValue (native_id));
+				JNIEnv.DeleteLocalRef (native_id);
+			} else
 				throw new System.Exception ("JNI didn't instantiate GooglePlayHelper properly");
 		}
 		
@@ -100,7 +104,9 @@ namespace numbercruncher {
 				id_unlock = JNIEnv.GetMethodID (class_ref, "unlock", "(Ljava/lang/String;)V");
 			}
 			if (GetType () == ThresholdType){
-				JNIEnv.CallVoidMethod (Handle, id_unlock, new JValue (JNIEnv.NewString (id)));
+				IntPtr native_id = JNIEnv.NewString (id);
+				JNIEnv.CallVoidMethod (Handle, id_unlock, new JValue (native_id));
+				JNIEnv.DeleteLocalRef (native_id);
 			} else {
 				throw new System.Exception ("JNI didn't instantiate GooglePlayHelper properly");
 			}
@@ -123,9 +129,11 @@ namespace numbercruncher {
 		{
 			if (id_setSteps == IntPtr.Zero)
 				id_setSteps = JNIEnv.GetMethodID (class_ref, "setSteps", "(Ljava/lang/String;I)V");
-			if (GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (Handle, id_setSteps, new JValue (JNIEnv.NewString (id)),  new JValue (amount));
-			else {
+			if (GetType () == ThresholdType) {
+				IntPtr native_id = JNIEnv.NewString (id);
+				JNIEnv.CallVoidMethod (Handle, id_setSteps, new JValue (native_id),  new JValue (amount));
+				JNIEnv.DeleteLocalRef (native_id);
+			} else {
 				throw new System.Exception ("JNI didn't instantiate GooglePlayHelper properly");
 			}
 		}
@@ -158,9 +166,11 @@ namespace numbercruncher {
 		{
 			if (id_cloudUpdate == IntPtr.Zero)
 				id_cloudUpdate = JNIEnv.GetMethodID (class_ref, "cloudUpdate", "(I[B)Z");
-			if (GetType () == ThresholdType)
-				JNIEnv.CallBooleanMethod (Handle, id_cloudUpdate, new JValue (slot), new JValue (JNIEnv.NewArray (data)));
-			else
+			if (GetType () == ThresholdType) {
+				IntPtr native_data = JNIEnv.NewArray (data);
+				JNIEnv.CallBooleanMethod (Handle, id_cloudUpdate, new JValue (slot), new JValue (native_data));
+				JNIEnv.DeleteLocalRef (native_data);
+			} else
 				throw new System.Exception ("JNI didn't instantiate GooglePlayHelper properly");
 		}
 
@@ -169,9 +179,13 @@ namespace numbercruncher {
 		{
 			if (id_cloudResolve == IntPtr.Zero)
 				id_cloudResolve = JNIEnv.GetMethodID (class_ref, "cloudResolve", "(ILjava/lang/String;[B)Z");
-			if (GetType () == ThresholdType)
-				JNIEnv.CallBooleanMethod (Handle, id_cloudResolve, new JValue (slot), new JValue (JNIEnv.NewString (resolvedVersion)), new JValue (JNIEnv.NewArray (data)));
-			else
+			if (GetType () == ThresholdType) {
+				IntPtr native_resolvedVersion = JNIEnv.NewString (resolvedVersion);
+				IntPtr native_data = JNIEnv.NewArray (data);
+				JNIEnv.CallBooleanMethod (Handle, id_cloudResolve, new JValue (slot), new JValue (native_resolvedVersion), new JValue (native_data));
+				JNIEnv.DeleteLocalRef (native_resolvedVersion);
+				JNIEnv.DeleteLocalRef (native_data);
+			} else
 				throw new System.Exception ("JNI didn't instantiate GooglePlayHelper properly");
 		}
 	}
@@ -230,6 +244,7 @@ namespace numbercruncher {
 				id_onStateLoaded = JNIEnv.GetMethodID (class_ref, "onStateLoaded", "([B)V");
 			IntPtr native_localdata = JNIEnv.NewArray (localdata);
 			JNIEnv.CallVoidMethod (Handle, id_onStateLoaded, new JValue (native_localdata));
+			JNIEnv.DeleteLocalRef (native_localdata);
 		}
 
 
@@ -258,6 +273,9 @@ namespace numbercruncher {
 			IntPtr native_remotedata = JNIEnv.NewArray (remotedata);
 			IntPtr native_resolvedVersion = JNIEnv.NewString (resolvedVersion);
 			JNIEnv.CallVoidMethod (Handle, id_onStateConflict, new JValue (native_localdata), new JValue (native_remotedata), new JValue (native_resolvedVersion));
+			JNIEnv.DeleteLocalRef (native_localdata);
+			JNIEnv.DeleteLocalRef (native_remotedata);
+			JNIEnv.DeleteLocalRef (native_resolvedVersion);
 		}
 
 		static Delegate GetOnStateConflictHandler ()
