@@ -158,6 +158,8 @@ namespace Sumico.Tests
 			var sharing = new SharingRecorder ();
 			SocialMedia.Instance = sharing;
 			Leaderboards.Instance = new LeaderboardsPC ();
+			// As on PC: no ad helper, so closing the report leaves no interstitial on screen for the tests after it.
+			RenratecHelper.Instance = null;
 			TestGame.Run (g => g.CurrentState.Clicked (g.CurrentState.Components.OfType<FancyButton> ().Single (b => b.Name == "overview")));
 			TestGame.Until (g => g.CurrentState is Report);
 			TestGame.Run (g => {
