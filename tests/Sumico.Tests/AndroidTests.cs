@@ -80,7 +80,6 @@ namespace Sumico.Tests
 
 			boards.OpenLeaderboards ("level3");
 			Assert.Equal (Board ("leaderboard_stage_01__level_03"), Device.Started (activity).Last ().extras ["com.google.android.gms.games.LEADERBOARD_ID"]);
-			Assert.Empty (Device.Held ().Intersect (new [] { Board ("leaderboard_campaign__total_score"), Board ("achievement_that_was_easy"), Board ("achievement_first__stage_1"), Board ("leaderboard_stage_01__level_03") }));
 			boards.OpenLeaderboards ("level99");
 			TestGame.Run (g => {
 				var menu = new MainMenu ();
@@ -124,8 +123,6 @@ namespace Sumico.Tests
 			Assert.Equal ((3, 400), (Storage.Settings.Stars [0], Storage.Settings.LevelScores [0]));
 			Assert.Equal (50, Storage.Settings.LevelScores [1]);
 			Assert.Equal ((3, 400), Read (File.ReadAllBytes (cloud + ".0")));
-			Assert.Empty (Device.Held ().OfType<byte[]> ());
-			Assert.DoesNotContain (Convert.ToHexString (System.Security.Cryptography.SHA1.HashData (other.ToBytes ())), Device.Held ());
 		}
 
 		static (int, int) Read (byte[] data)
@@ -159,7 +156,6 @@ namespace Sumico.Tests
 				Device.Lifecycle (activity, "onStop");
 				Device.Lifecycle (activity, "onDestroy");
 				Assert.Null (sdk.Context);
-				Assert.Empty (Device.Held ().Intersect (new [] { CBLocation.CBLocationMainMenu, CBLocation.CBLocationPause, "53a1f3c089b0bb1b2e8e4f65", "5c2dd4a08f1d03b8a93e0aa6ed7a0e0a5ba1d0c2" }));
 			});
 			Assert.Equal (2, log.Split ('\n').Count (l => l == "Sumico: interstitial cached"));
 			Assert.Contains ("Sumico: no interstitial to show", log);

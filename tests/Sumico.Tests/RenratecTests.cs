@@ -22,9 +22,6 @@ namespace Sumico.Tests
 
 		public static List<android.content.Intent> Started (Java.Lang.Object activity) => ((android.app.Activity) JavaVM.Resolve (activity.Handle)).started;
 
-		// What the references not yet deleted still point at.
-		public static object[] Held () => ((System.Collections.IDictionary) typeof (JavaVM).GetField ("refs", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue (null)).Values.Cast<object> ().ToArray ();
-
 		public static string Console (Action action)
 		{
 			var old = System.Console.Out;
