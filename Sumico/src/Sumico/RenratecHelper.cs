@@ -50,11 +50,11 @@ namespace Sumico {
 				throw new System.Exception ("JNI didn't instantiate RenratecHelper properly");
 		}
 		
-		public const int DISMISSEDINTERSTITIAL = (int) 1;
+		public const int DISMISSEDINTERSTITIAL = 1;
 		
-		public const int CACHEDINTERSTITIAL = (int) 2;
+		public const int CACHEDINTERSTITIAL = 2;
 		
-		public const int FAILEDTOLOADINTERSTITIAL = (int) 4;
+		public const int FAILEDTOLOADINTERSTITIAL = 4;
 		
 		[Register ("_cacheInterstitial", "(Ljava/lang/String;)V", "")]
 		public void CacheInterstitial (string location)

@@ -124,7 +124,7 @@ namespace numbercruncher.Menu
 
 				if (SumicoGame.FreeVersion && !report.Overview)
 				{
-					int index=(Int32)((timer*3/MathHelper.TwoPi))%8;
+					int index=(int)(timer*3/MathHelper.TwoPi)%8;
 
 					string text=TextManager.Instance().GetText("Report.NoMoreAds"+index);
 					if (text=="???")
@@ -258,7 +258,7 @@ namespace numbercruncher.Menu
 					info.Batch.DrawString(Block.FontThin,TextManager.Instance().GetText("Report.Score"),p,Color.Black,0,new Vector2(0,0),scale,SpriteEffects.None,0);
 					s=Score.ToString();
 					x=Block.Font.MeasureString(s).X;
-					info.Batch.DrawString(Block.Font,""+s,p+new Vector2(width,0),Color.Black,0,new Vector2(x,0),scale,SpriteEffects.None,0);
+					info.Batch.DrawString(Block.Font,s,p+new Vector2(width,0),Color.Black,0,new Vector2(x,0),scale,SpriteEffects.None,0);
 				}
 				else if (!overview)
 				{
@@ -280,7 +280,7 @@ namespace numbercruncher.Menu
 						info.Batch.DrawString(Block.FontThin,TextManager.Instance().GetText("Report.Record"),p,Color.Black,0,new Vector2(0,0),scale,SpriteEffects.None,0);
 						s=Best.ToString();
 						x=Block.Font.MeasureString(s).X;
-						info.Batch.DrawString(Block.Font,""+s,p+new Vector2(width,0),Color.Black,0,new Vector2(x,0),scale,SpriteEffects.None,0);
+						info.Batch.DrawString(Block.Font,s,p+new Vector2(width,0),Color.Black,0,new Vector2(x,0),scale,SpriteEffects.None,0);
 						p.Y+=Block.Font.LineSpacing*scale;
 					}
 				}
@@ -290,7 +290,7 @@ namespace numbercruncher.Menu
 					info.Batch.DrawString(Block.FontThin,TextManager.Instance().GetText("Report.Rank"),p,Color.Black,0,new Vector2(0,0),scale,SpriteEffects.None,0);
 					s=TextManager.Instance().GetText("Report.Top")+" "+Math.Max(TopScore,1)+"%";
 					x=Block.Font.MeasureString(s).X;
-					info.Batch.DrawString(Block.Font,""+s,p+new Vector2(width,0),Color.Black,0,new Vector2(x,0),scale,SpriteEffects.None,0);
+					info.Batch.DrawString(Block.Font,s,p+new Vector2(width,0),Color.Black,0,new Vector2(x,0),scale,SpriteEffects.None,0);
 					p.Y+=Block.Font.LineSpacing*scale;
 				}
 				else if (nextStar>0)
@@ -298,7 +298,7 @@ namespace numbercruncher.Menu
 					info.Batch.DrawString(Block.FontThin,TextManager.Instance().GetText("Report.NextStar"),p,Color.Black,0,new Vector2(0,0),scale,SpriteEffects.None,0);
 					s=""+nextStar;
 					x=Block.Font.MeasureString(s).X;
-					info.Batch.DrawString(Block.Font,""+s,p+new Vector2(width,0),Color.Black,0,new Vector2(x,0),scale,SpriteEffects.None,0);
+					info.Batch.DrawString(Block.Font,s,p+new Vector2(width,0),Color.Black,0,new Vector2(x,0),scale,SpriteEffects.None,0);
 					p.Y+=Block.Font.LineSpacing*scale;
 				}
 			}
