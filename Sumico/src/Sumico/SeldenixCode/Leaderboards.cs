@@ -165,28 +165,28 @@ namespace Sumico.SeldenixCode
 
 		public override void SubmitScore (string leaderboard, int score)
 		{
-			string BoardId = GetBoardID (leaderboard);
+			string boardId = GetBoardID (leaderboard);
 
-			if (BoardId == string.Empty) {
+			if (boardId == string.Empty) {
 				return;
 			}
-			numbercruncher.SumicoActivity.Instance.GooglePlay.SubmitScore (BoardId, score);
+			numbercruncher.SumicoActivity.Instance.GooglePlay.SubmitScore (boardId, score);
 
 		}
 
 		public override void SetAchievement (string achievement, int value)
 		{
-			AchievementInfo achivementInfo = GetAchievement (achievement);
+			AchievementInfo achievementInfo = GetAchievement (achievement);
 
-			if (achivementInfo == null)
+			if (achievementInfo == null)
 				return;
 
-			if (achivementInfo.Steps == 1) {
+			if (achievementInfo.Steps == 1) {
 				if (value == 1)
-					numbercruncher.SumicoActivity.Instance.GooglePlay.Unlock (achivementInfo.Id);
+					numbercruncher.SumicoActivity.Instance.GooglePlay.Unlock (achievementInfo.Id);
 			} else {
-				numbercruncher.SumicoActivity.Instance.GooglePlay.SetSteps (achivementInfo.Id, Math.Min (Math.Max (value, 0),
-				    Math.Max (achivementInfo.Steps, 1)));
+				numbercruncher.SumicoActivity.Instance.GooglePlay.SetSteps (achievementInfo.Id, Math.Min (Math.Max (value, 0),
+				    Math.Max (achievementInfo.Steps, 1)));
 			}
 		}
 
@@ -200,12 +200,12 @@ namespace Sumico.SeldenixCode
 				numbercruncher.SumicoActivity.Instance.GooglePlay.StartLeaderboardsIntent ();
 			} else {
 
-				string BoardId = GetBoardID (leaderboard);
+				string boardId = GetBoardID (leaderboard);
 
-				if (BoardId == string.Empty) {
+				if (boardId == string.Empty) {
 					return;
 				}
-				numbercruncher.SumicoActivity.Instance.GooglePlay.StartLeaderboardsIntent2 (BoardId);	
+				numbercruncher.SumicoActivity.Instance.GooglePlay.StartLeaderboardsIntent2 (boardId);	
 			}
 		}
 

@@ -39,7 +39,6 @@ namespace numbercruncher.SeldenixCode
 	
 		private void TextShare(string text, string url)
 		{
-			SumicoActivity act = SumicoActivity.Instance;
 		    var intent = new Android.Content.Intent(Android.Content.Intent.ActionSend);
 		    intent.PutExtra (Android.Content.Intent.ExtraText, text + " " + url);
             intent.SetType ("text/plain");
@@ -47,7 +46,7 @@ namespace numbercruncher.SeldenixCode
             intent.AddFlags (ActivityFlags.NoHistory);
             const string chooserTitle = "Share via";
             var chooserIntent = Android.Content.Intent.CreateChooser (intent, chooserTitle);
-			act.StartActivity (chooserIntent);
+			SumicoActivity.Instance.StartActivity (chooserIntent);
 		}
 		
 		public override bool PostToFacebook (string message, string link)
