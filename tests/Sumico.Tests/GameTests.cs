@@ -37,7 +37,7 @@ namespace Sumico.Tests
 
 		public static T Run<T> (Func<TestGame, T> work)
 		{
-			lock (Jobs0) {
+			lock (startLock) {
 				if (game == null) {
 					Environment.SetEnvironmentVariable ("SUMICO_SAVE", Path.GetTempFileName ());
 					Leaderboards.Instance = Leaderboards.Instance ?? new LeaderboardsPC ();
@@ -51,7 +51,7 @@ namespace Sumico.Tests
 			return done.Task.GetAwaiter ().GetResult ();
 		}
 
-		static readonly object Jobs0 = new object ();
+		static readonly object startLock = new object ();
 
 		public static void Run (Action<TestGame> work) => Run (g => { work (g); return 0; });
 
